@@ -1,0 +1,3 @@
+#:project Program.csproj
+Console.WriteLine(new Thread2().Add(6, 7));
+Console.WriteLine(new Thread1().Multiply(2, 10));
